@@ -1,0 +1,15 @@
+using BBDown.Core;
+using System.Collections.Generic;
+using System.Text.Encodings.Web;
+using System.Text.Json.Serialization;
+
+namespace BBDown.Core {
+    [JsonSerializable(typeof(AudioInfoWithCodecName))]
+    [JsonSerializable(typeof(AudioInfoWitCodecId))]
+    [JsonSerializable(typeof(DashJson))]
+    [JsonSerializable(typeof(Protobuf.PlayViewReq))]
+    [JsonSerializable(typeof(Protobuf.PlayViewReply))]
+    [JsonSerializable(typeof(Dictionary<string, string>))]
+    internal partial class JsonContext : JsonSerializerContext {
+    }
+}

@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+namespace BBDown.Core;
+
+[JsonSerializable(typeof(AudioInfoWithCodecName))]
+[JsonSerializable(typeof(AudioInfoWitCodecId))]
+[JsonSerializable(typeof(DashJson))]
+[JsonSerializable(typeof(Protobuf.PlayViewReq))]
+[JsonSerializable(typeof(Protobuf.PlayViewReply))]
+[JsonSerializable(typeof(Dictionary<string, string>))]
+internal partial class JsonContext : JsonSerializerContext
+{
+}
