@@ -8,6 +8,14 @@ namespace BBDown.Core
 {
     internal partial class JsonContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
+        /// <summary>
+        /// Defines the source generated JSON serialization contract metadata for a given type.
+        /// </summary>
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Google.Protobuf.Collections.RepeatedField<global::BBDown.Core.Protobuf.DashItem>> RepeatedFieldDashItem
+        {
+            get => _RepeatedFieldDashItem ??= Create_RepeatedFieldDashItem(Options);
+        }
+
         private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Google.Protobuf.Collections.RepeatedField<global::BBDown.Core.Protobuf.DashItem>> Create_RepeatedFieldDashItem(global::System.Text.Json.JsonSerializerOptions options)
         {
             global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Google.Protobuf.Collections.RepeatedField<global::BBDown.Core.Protobuf.DashItem>> objectInfo;

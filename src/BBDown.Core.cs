@@ -13,7 +13,6 @@ namespace BBDown.Core
     [JsonSerializable(typeof(global::BBDown.Core.Protobuf.PlayViewReq))]
     [JsonSerializable(typeof(global::BBDown.Core.Protobuf.PlayViewReply))]
     [JsonSerializable(typeof(global::System.Collections.Generic.Dictionary<string, string>))]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "7.0.6.47203")]
     internal partial class JsonContext : JsonSerializerContext, IJsonTypeInfoResolver
     {
         /// <summary>
@@ -386,9 +385,9 @@ namespace BBDown.Core
 
         private static JsonParameterInfoValues[] AudioInfoWithCodecNameCtorParamInit()
         {
-            // Each Name here must match the JsonPropertyName of its property ("base_url", not
-            // "BaseUrl") so incoming JSON keys bind to constructor arguments. A mismatch would
-            // leave that argument at its DefaultValue.
+            // Each Name here must match the C# name of its property, ignoring case ("BaseUrl", not
+            // "base_url"), so each constructor argument binds to its property. A mismatch makes
+            // deserialization throw InvalidOperationException.
             JsonParameterInfoValues[] parameters = new JsonParameterInfoValues[5];
 
             // HasDefaultValue is false for every parameter, so a missing key does not fall back to
@@ -407,7 +406,7 @@ namespace BBDown.Core
 
             JsonParameterInfoValues baseUrl = new()
             {
-                Name = "base_url",
+                Name = "BaseUrl",
                 ParameterType = typeof(string),
                 Position = 1,
                 HasDefaultValue = false,
@@ -418,7 +417,7 @@ namespace BBDown.Core
 
             JsonParameterInfoValues backupUrl = new()
             {
-                Name = "backup_url",
+                Name = "BackupUrl",
                 ParameterType = typeof(global::System.Collections.Generic.List<string>),
                 Position = 2,
                 HasDefaultValue = false,
@@ -492,6 +491,178 @@ namespace BBDown.Core
                 info = JsonMetadataServices.CreateObjectInfo<AudioInfoWitCodecId>(options, objectInfo);
             }
             return info;
+        }
+
+        private static JsonPropertyInfo[] AudioInfoWitCodecIdPropInit(JsonSerializerOptions options)
+        {
+            JsonPropertyInfo[] properties = new JsonPropertyInfo[5];
+        
+            JsonPropertyInfoValues<global::System.Type> info0 = new JsonPropertyInfoValues<global::System.Type>()
+            {
+                IsProperty = true,
+                IsPublic = false,
+                IsVirtual = true,
+                DeclaringType = typeof(global::BBDown.Core.AudioInfoWitCodecId),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "EqualityContract",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo0 = JsonMetadataServices.CreatePropertyInfo<global::System.Type>(options, info0);
+            properties[0] = propertyInfo0;
+        
+            JsonPropertyInfoValues<global::System.UInt32> info1 = new JsonPropertyInfoValues<global::System.UInt32>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.AudioInfoWitCodecId),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.AudioInfoWitCodecId)obj).Id,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Deserialization of init-only properties is currently not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Id",
+                JsonPropertyName = "id"
+            };
+        
+            JsonPropertyInfo propertyInfo1 = JsonMetadataServices.CreatePropertyInfo<global::System.UInt32>(options, info1);
+            properties[1] = propertyInfo1;
+        
+            JsonPropertyInfoValues<global::System.String> info2 = new JsonPropertyInfoValues<global::System.String>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.AudioInfoWitCodecId),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.AudioInfoWitCodecId)obj).BaseUrl!,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Deserialization of init-only properties is currently not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "BaseUrl",
+                JsonPropertyName = "base_url"
+            };
+        
+            JsonPropertyInfo propertyInfo2 = JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info2);
+            properties[2] = propertyInfo2;
+        
+            JsonPropertyInfoValues<global::System.UInt32> info3 = new JsonPropertyInfoValues<global::System.UInt32>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.AudioInfoWitCodecId),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.AudioInfoWitCodecId)obj).Bandwidth,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Deserialization of init-only properties is currently not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Bandwidth",
+                JsonPropertyName = "bandwidth"
+            };
+        
+            JsonPropertyInfo propertyInfo3 = JsonMetadataServices.CreatePropertyInfo<global::System.UInt32>(options, info3);
+            properties[3] = propertyInfo3;
+        
+            JsonPropertyInfoValues<global::System.UInt32> info4 = new JsonPropertyInfoValues<global::System.UInt32>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.AudioInfoWitCodecId),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.AudioInfoWitCodecId)obj).Codecid,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Deserialization of init-only properties is currently not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Codecid",
+                JsonPropertyName = "codecid"
+            };
+        
+            JsonPropertyInfo propertyInfo4 = JsonMetadataServices.CreatePropertyInfo<global::System.UInt32>(options, info4);
+            properties[4] = propertyInfo4;
+        
+            return properties;
+        }
+
+        private void AudioInfoWitCodecIdSerializeHandler(Utf8JsonWriter writer, global::BBDown.Core.AudioInfoWitCodecId? value)
+        {
+            if (value == null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+        
+            writer.WriteStartObject();
+            writer.WriteNumber(PropName_id, ((global::BBDown.Core.AudioInfoWitCodecId)value).Id);
+            writer.WriteString(PropName_base_url, ((global::BBDown.Core.AudioInfoWitCodecId)value).BaseUrl);
+            writer.WriteNumber(PropName_bandwidth, ((global::BBDown.Core.AudioInfoWitCodecId)value).Bandwidth);
+            writer.WriteNumber(PropName_codecid, ((global::BBDown.Core.AudioInfoWitCodecId)value).Codecid);
+        
+            writer.WriteEndObject();
+        }
+
+        private static JsonParameterInfoValues[] AudioInfoWitCodecIdCtorParamInit()
+        {
+            JsonParameterInfoValues[] parameters = new JsonParameterInfoValues[4];
+            JsonParameterInfoValues info;
+        
+            info = new()
+            {
+                Name = "Id",
+                ParameterType = typeof(global::System.UInt32),
+                Position = 0,
+                HasDefaultValue = false,
+                DefaultValue = default(global::System.UInt32)
+            };
+            parameters[0] = info;
+        
+            info = new()
+            {
+                Name = "BaseUrl",
+                ParameterType = typeof(global::System.String),
+                Position = 1,
+                HasDefaultValue = false,
+                DefaultValue = default(global::System.String)
+            };
+            parameters[1] = info;
+        
+            info = new()
+            {
+                Name = "Bandwidth",
+                ParameterType = typeof(global::System.UInt32),
+                Position = 2,
+                HasDefaultValue = false,
+                DefaultValue = default(global::System.UInt32)
+            };
+            parameters[2] = info;
+        
+            info = new()
+            {
+                Name = "Codecid",
+                ParameterType = typeof(global::System.UInt32),
+                Position = 3,
+                HasDefaultValue = false,
+                DefaultValue = default(global::System.UInt32)
+            };
+            parameters[3] = info;
+        
+            return parameters;
         }
     }
 }

@@ -17,6 +17,927 @@ namespace BBDown.Core
 
     internal partial class JsonContext : JsonSerializerContext, IJsonTypeInfoResolver
     {
+        /// <summary>
+        /// Defines the source generated JSON serialization contract metadata for a given type.
+        /// </summary>
+        public JsonTypeInfo<global::BBDown.Core.Protobuf.PlayViewReq> PlayViewReq
+        {
+            get => _PlayViewReq ??= Create_PlayViewReq(Options);
+        }
+
+        private JsonTypeInfo<global::BBDown.Core.Protobuf.PlayViewReq> Create_PlayViewReq(JsonSerializerOptions options)
+        {
+            JsonTypeInfo<global::BBDown.Core.Protobuf.PlayViewReq>? jsonTypeInfo = null;
+            JsonConverter? customConverter;
+            if (options.Converters.Count > 0 && (customConverter = GetRuntimeProvidedCustomConverter(options, typeof(global::BBDown.Core.Protobuf.PlayViewReq))) != null)
+            {
+                jsonTypeInfo = JsonMetadataServices.CreateValueInfo<global::BBDown.Core.Protobuf.PlayViewReq>(options, customConverter);
+            }
+            else
+            {
+                JsonObjectInfoValues<global::BBDown.Core.Protobuf.PlayViewReq> objectInfo = new JsonObjectInfoValues<global::BBDown.Core.Protobuf.PlayViewReq>()
+                {
+                    ObjectCreator = static () => new global::BBDown.Core.Protobuf.PlayViewReq(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => PlayViewReqPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    NumberHandling = default,
+                    SerializeHandler = PlayViewReqSerializeHandler
+                };
+        
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<global::BBDown.Core.Protobuf.PlayViewReq>(options, objectInfo);
+            }
+        
+            return jsonTypeInfo;
+        }
+
+        private static JsonPropertyInfo[] PlayViewReqPropInit(JsonSerializerOptions options)
+        {
+            JsonPropertyInfo[] properties = new JsonPropertyInfo[44];
+        
+            JsonPropertyInfoValues<global::Google.Protobuf.Reflection.MessageDescriptor> info0 = new JsonPropertyInfoValues<global::Google.Protobuf.Reflection.MessageDescriptor>()
+            {
+                IsProperty = true,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "pb::Google.Protobuf.IMessage.Descriptor",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo0 = JsonMetadataServices.CreatePropertyInfo<global::Google.Protobuf.Reflection.MessageDescriptor>(options, info0);
+            properties[0] = propertyInfo0;
+        
+            JsonPropertyInfoValues<global::System.Int64> info1 = new JsonPropertyInfoValues<global::System.Int64>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).EpId,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).EpId = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "EpId",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo1 = JsonMetadataServices.CreatePropertyInfo<global::System.Int64>(options, info1);
+            properties[1] = propertyInfo1;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info2 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).HasEpId,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasEpId",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo2 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info2);
+            properties[2] = propertyInfo2;
+        
+            JsonPropertyInfoValues<global::System.Int64> info3 = new JsonPropertyInfoValues<global::System.Int64>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).Cid,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).Cid = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Cid",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo3 = JsonMetadataServices.CreatePropertyInfo<global::System.Int64>(options, info3);
+            properties[3] = propertyInfo3;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info4 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).HasCid,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasCid",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo4 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info4);
+            properties[4] = propertyInfo4;
+        
+            JsonPropertyInfoValues<global::System.Int64> info5 = new JsonPropertyInfoValues<global::System.Int64>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).Qn,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).Qn = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Qn",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo5 = JsonMetadataServices.CreatePropertyInfo<global::System.Int64>(options, info5);
+            properties[5] = propertyInfo5;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info6 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).HasQn,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasQn",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo6 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info6);
+            properties[6] = propertyInfo6;
+        
+            JsonPropertyInfoValues<global::System.Int32> info7 = new JsonPropertyInfoValues<global::System.Int32>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).Fnver,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).Fnver = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Fnver",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo7 = JsonMetadataServices.CreatePropertyInfo<global::System.Int32>(options, info7);
+            properties[7] = propertyInfo7;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info8 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).HasFnver,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasFnver",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo8 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info8);
+            properties[8] = propertyInfo8;
+        
+            JsonPropertyInfoValues<global::System.Int32> info9 = new JsonPropertyInfoValues<global::System.Int32>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).Fnval,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).Fnval = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Fnval",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo9 = JsonMetadataServices.CreatePropertyInfo<global::System.Int32>(options, info9);
+            properties[9] = propertyInfo9;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info10 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).HasFnval,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasFnval",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo10 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info10);
+            properties[10] = propertyInfo10;
+        
+            JsonPropertyInfoValues<global::System.UInt32> info11 = new JsonPropertyInfoValues<global::System.UInt32>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).Download,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).Download = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Download",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo11 = JsonMetadataServices.CreatePropertyInfo<global::System.UInt32>(options, info11);
+            properties[11] = propertyInfo11;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info12 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).HasDownload,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasDownload",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo12 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info12);
+            properties[12] = propertyInfo12;
+        
+            JsonPropertyInfoValues<global::System.Int32> info13 = new JsonPropertyInfoValues<global::System.Int32>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).ForceHost,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).ForceHost = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "ForceHost",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo13 = JsonMetadataServices.CreatePropertyInfo<global::System.Int32>(options, info13);
+            properties[13] = propertyInfo13;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info14 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).HasForceHost,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasForceHost",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo14 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info14);
+            properties[14] = propertyInfo14;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info15 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).Fourk,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).Fourk = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Fourk",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo15 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info15);
+            properties[15] = propertyInfo15;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info16 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).HasFourk,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasFourk",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo16 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info16);
+            properties[16] = propertyInfo16;
+        
+            JsonPropertyInfoValues<global::System.String> info17 = new JsonPropertyInfoValues<global::System.String>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).Spmid!,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).Spmid = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Spmid",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo17 = JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info17);
+            properties[17] = propertyInfo17;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info18 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).HasSpmid,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasSpmid",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo18 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info18);
+            properties[18] = propertyInfo18;
+        
+            JsonPropertyInfoValues<global::System.String> info19 = new JsonPropertyInfoValues<global::System.String>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).FromSpmid!,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).FromSpmid = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "FromSpmid",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo19 = JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info19);
+            properties[19] = propertyInfo19;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info20 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).HasFromSpmid,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasFromSpmid",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo20 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info20);
+            properties[20] = propertyInfo20;
+        
+            JsonPropertyInfoValues<global::System.Int32> info21 = new JsonPropertyInfoValues<global::System.Int32>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).TeenagersMode,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).TeenagersMode = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "TeenagersMode",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo21 = JsonMetadataServices.CreatePropertyInfo<global::System.Int32>(options, info21);
+            properties[21] = propertyInfo21;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info22 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).HasTeenagersMode,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasTeenagersMode",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo22 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info22);
+            properties[22] = propertyInfo22;
+        
+            JsonPropertyInfoValues<global::BBDown.Core.Protobuf.PlayViewReq.Types.CodeType> info23 = new JsonPropertyInfoValues<global::BBDown.Core.Protobuf.PlayViewReq.Types.CodeType>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).PreferCodecType,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).PreferCodecType = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "PreferCodecType",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo23 = JsonMetadataServices.CreatePropertyInfo<global::BBDown.Core.Protobuf.PlayViewReq.Types.CodeType>(options, info23);
+            properties[23] = propertyInfo23;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info24 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).HasPreferCodecType,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasPreferCodecType",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo24 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info24);
+            properties[24] = propertyInfo24;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info25 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).IsPreview,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).IsPreview = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "IsPreview",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo25 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info25);
+            properties[25] = propertyInfo25;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info26 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).HasIsPreview,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasIsPreview",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo26 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info26);
+            properties[26] = propertyInfo26;
+        
+            JsonPropertyInfoValues<global::System.Int64> info27 = new JsonPropertyInfoValues<global::System.Int64>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).RoomId,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).RoomId = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "RoomId",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo27 = JsonMetadataServices.CreatePropertyInfo<global::System.Int64>(options, info27);
+            properties[27] = propertyInfo27;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info28 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayViewReq)obj).HasRoomId,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasRoomId",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo28 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info28);
+            properties[28] = propertyInfo28;
+        
+            JsonPropertyInfoValues<global::Google.Protobuf.UnknownFieldSet> info29 = new JsonPropertyInfoValues<global::Google.Protobuf.UnknownFieldSet>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "_unknownFields",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo29 = JsonMetadataServices.CreatePropertyInfo<global::Google.Protobuf.UnknownFieldSet>(options, info29);
+            properties[29] = propertyInfo29;
+        
+            JsonPropertyInfoValues<global::System.Int32> info30 = new JsonPropertyInfoValues<global::System.Int32>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "_hasBits0",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo30 = JsonMetadataServices.CreatePropertyInfo<global::System.Int32>(options, info30);
+            properties[30] = propertyInfo30;
+        
+            JsonPropertyInfoValues<global::System.Int64> info31 = new JsonPropertyInfoValues<global::System.Int64>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "epId_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo31 = JsonMetadataServices.CreatePropertyInfo<global::System.Int64>(options, info31);
+            properties[31] = propertyInfo31;
+        
+            JsonPropertyInfoValues<global::System.Int64> info32 = new JsonPropertyInfoValues<global::System.Int64>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "cid_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo32 = JsonMetadataServices.CreatePropertyInfo<global::System.Int64>(options, info32);
+            properties[32] = propertyInfo32;
+        
+            JsonPropertyInfoValues<global::System.Int64> info33 = new JsonPropertyInfoValues<global::System.Int64>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "qn_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo33 = JsonMetadataServices.CreatePropertyInfo<global::System.Int64>(options, info33);
+            properties[33] = propertyInfo33;
+        
+            JsonPropertyInfoValues<global::System.Int32> info34 = new JsonPropertyInfoValues<global::System.Int32>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "fnver_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo34 = JsonMetadataServices.CreatePropertyInfo<global::System.Int32>(options, info34);
+            properties[34] = propertyInfo34;
+        
+            JsonPropertyInfoValues<global::System.Int32> info35 = new JsonPropertyInfoValues<global::System.Int32>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "fnval_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo35 = JsonMetadataServices.CreatePropertyInfo<global::System.Int32>(options, info35);
+            properties[35] = propertyInfo35;
+        
+            JsonPropertyInfoValues<global::System.UInt32> info36 = new JsonPropertyInfoValues<global::System.UInt32>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "download_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo36 = JsonMetadataServices.CreatePropertyInfo<global::System.UInt32>(options, info36);
+            properties[36] = propertyInfo36;
+        
+            JsonPropertyInfoValues<global::System.Int32> info37 = new JsonPropertyInfoValues<global::System.Int32>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "forceHost_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo37 = JsonMetadataServices.CreatePropertyInfo<global::System.Int32>(options, info37);
+            properties[37] = propertyInfo37;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info38 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "fourk_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo38 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info38);
+            properties[38] = propertyInfo38;
+        
+            JsonPropertyInfoValues<global::System.String> info39 = new JsonPropertyInfoValues<global::System.String>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "spmid_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo39 = JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info39);
+            properties[39] = propertyInfo39;
+        
+            JsonPropertyInfoValues<global::System.String> info40 = new JsonPropertyInfoValues<global::System.String>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "fromSpmid_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo40 = JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info40);
+            properties[40] = propertyInfo40;
+        
+            JsonPropertyInfoValues<global::System.Int32> info41 = new JsonPropertyInfoValues<global::System.Int32>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "teenagersMode_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo41 = JsonMetadataServices.CreatePropertyInfo<global::System.Int32>(options, info41);
+            properties[41] = propertyInfo41;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info42 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "isPreview_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo42 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info42);
+            properties[42] = propertyInfo42;
+        
+            JsonPropertyInfoValues<global::System.Int64> info43 = new JsonPropertyInfoValues<global::System.Int64>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayViewReq),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "roomId_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo43 = JsonMetadataServices.CreatePropertyInfo<global::System.Int64>(options, info43);
+            properties[43] = propertyInfo43;
+        
+            return properties;
+        }
+
         private void PlayViewReqSerializeHandler(Utf8JsonWriter writer, global::BBDown.Core.Protobuf.PlayViewReq value)
         {
             // A null message becomes a JSON null, not an empty object, so a reader sees null

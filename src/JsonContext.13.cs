@@ -11,6 +11,14 @@ using Google.Protobuf.Reflection;
 
 internal partial class JsonContext : JsonSerializerContext, IJsonTypeInfoResolver
 {
+        /// <summary>
+        /// Defines the source generated JSON serialization contract metadata for a given type.
+        /// </summary>
+        public JsonTypeInfo<global::Google.Protobuf.Collections.RepeatedField<global::BBDown.Core.Protobuf.ResponseUrl>> RepeatedFieldResponseUrl
+        {
+            get => _RepeatedFieldResponseUrl ??= Create_RepeatedFieldResponseUrl(Options);
+        }
+
     private JsonTypeInfo<RepeatedField<ResponseUrl>> Create_RepeatedFieldResponseUrl(JsonSerializerOptions options)
     {
         // Set by exactly one of the two branches below; the null start is never returned.
@@ -480,4 +488,524 @@ internal partial class JsonContext : JsonSerializerContext, IJsonTypeInfoResolve
     /// Created on first access and cached in _DashItem.
     /// </summary>
     public JsonTypeInfo<DashItem> DashItem => _DashItem ??= Create_DashItem(Options);
+
+        private JsonTypeInfo<global::BBDown.Core.Protobuf.DashItem> Create_DashItem(JsonSerializerOptions options)
+        {
+            JsonTypeInfo<global::BBDown.Core.Protobuf.DashItem>? jsonTypeInfo = null;
+            JsonConverter? customConverter;
+            if (options.Converters.Count > 0 && (customConverter = GetRuntimeProvidedCustomConverter(options, typeof(global::BBDown.Core.Protobuf.DashItem))) != null)
+            {
+                jsonTypeInfo = JsonMetadataServices.CreateValueInfo<global::BBDown.Core.Protobuf.DashItem>(options, customConverter);
+            }
+            else
+            {
+                JsonObjectInfoValues<global::BBDown.Core.Protobuf.DashItem> objectInfo = new JsonObjectInfoValues<global::BBDown.Core.Protobuf.DashItem>()
+                {
+                    ObjectCreator = static () => new global::BBDown.Core.Protobuf.DashItem(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => DashItemPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    NumberHandling = default,
+                    SerializeHandler = DashItemSerializeHandler
+                };
+        
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<global::BBDown.Core.Protobuf.DashItem>(options, objectInfo);
+            }
+        
+            return jsonTypeInfo;
+        }
+
+        private static JsonPropertyInfo[] DashItemPropInit(JsonSerializerOptions options)
+        {
+            JsonPropertyInfo[] properties = new JsonPropertyInfo[23];
+        
+            JsonPropertyInfoValues<global::Google.Protobuf.Reflection.MessageDescriptor> info0 = new JsonPropertyInfoValues<global::Google.Protobuf.Reflection.MessageDescriptor>()
+            {
+                IsProperty = true,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "pb::Google.Protobuf.IMessage.Descriptor",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo0 = JsonMetadataServices.CreatePropertyInfo<global::Google.Protobuf.Reflection.MessageDescriptor>(options, info0);
+            properties[0] = propertyInfo0;
+        
+            JsonPropertyInfoValues<global::System.UInt32> info1 = new JsonPropertyInfoValues<global::System.UInt32>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.DashItem)obj).Id,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.DashItem)obj).Id = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Id",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo1 = JsonMetadataServices.CreatePropertyInfo<global::System.UInt32>(options, info1);
+            properties[1] = propertyInfo1;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info2 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.DashItem)obj).HasId,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasId",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo2 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info2);
+            properties[2] = propertyInfo2;
+        
+            JsonPropertyInfoValues<global::System.String> info3 = new JsonPropertyInfoValues<global::System.String>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.DashItem)obj).BaseUrl!,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.DashItem)obj).BaseUrl = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "BaseUrl",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo3 = JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info3);
+            properties[3] = propertyInfo3;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info4 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.DashItem)obj).HasBaseUrl,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasBaseUrl",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo4 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info4);
+            properties[4] = propertyInfo4;
+        
+            JsonPropertyInfoValues<global::Google.Protobuf.Collections.RepeatedField<global::System.String>> info5 = new JsonPropertyInfoValues<global::Google.Protobuf.Collections.RepeatedField<global::System.String>>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.DashItem)obj).BackupUrl!,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "BackupUrl",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo5 = JsonMetadataServices.CreatePropertyInfo<global::Google.Protobuf.Collections.RepeatedField<global::System.String>>(options, info5);
+            properties[5] = propertyInfo5;
+        
+            JsonPropertyInfoValues<global::System.UInt32> info6 = new JsonPropertyInfoValues<global::System.UInt32>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.DashItem)obj).Bandwidth,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.DashItem)obj).Bandwidth = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Bandwidth",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo6 = JsonMetadataServices.CreatePropertyInfo<global::System.UInt32>(options, info6);
+            properties[6] = propertyInfo6;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info7 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.DashItem)obj).HasBandwidth,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasBandwidth",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo7 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info7);
+            properties[7] = propertyInfo7;
+        
+            JsonPropertyInfoValues<global::System.UInt32> info8 = new JsonPropertyInfoValues<global::System.UInt32>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.DashItem)obj).Codecid,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.DashItem)obj).Codecid = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Codecid",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo8 = JsonMetadataServices.CreatePropertyInfo<global::System.UInt32>(options, info8);
+            properties[8] = propertyInfo8;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info9 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.DashItem)obj).HasCodecid,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasCodecid",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo9 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info9);
+            properties[9] = propertyInfo9;
+        
+            JsonPropertyInfoValues<global::System.String> info10 = new JsonPropertyInfoValues<global::System.String>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.DashItem)obj).Md5!,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.DashItem)obj).Md5 = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Md5",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo10 = JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info10);
+            properties[10] = propertyInfo10;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info11 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.DashItem)obj).HasMd5,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasMd5",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo11 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info11);
+            properties[11] = propertyInfo11;
+        
+            JsonPropertyInfoValues<global::System.UInt64> info12 = new JsonPropertyInfoValues<global::System.UInt64>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.DashItem)obj).Size,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.DashItem)obj).Size = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Size",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo12 = JsonMetadataServices.CreatePropertyInfo<global::System.UInt64>(options, info12);
+            properties[12] = propertyInfo12;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info13 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.DashItem)obj).HasSize,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasSize",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo13 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info13);
+            properties[13] = propertyInfo13;
+        
+            JsonPropertyInfoValues<global::Google.Protobuf.UnknownFieldSet> info14 = new JsonPropertyInfoValues<global::Google.Protobuf.UnknownFieldSet>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "_unknownFields",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo14 = JsonMetadataServices.CreatePropertyInfo<global::Google.Protobuf.UnknownFieldSet>(options, info14);
+            properties[14] = propertyInfo14;
+        
+            JsonPropertyInfoValues<global::System.Int32> info15 = new JsonPropertyInfoValues<global::System.Int32>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "_hasBits0",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo15 = JsonMetadataServices.CreatePropertyInfo<global::System.Int32>(options, info15);
+            properties[15] = propertyInfo15;
+        
+            JsonPropertyInfoValues<global::System.UInt32> info16 = new JsonPropertyInfoValues<global::System.UInt32>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "id_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo16 = JsonMetadataServices.CreatePropertyInfo<global::System.UInt32>(options, info16);
+            properties[16] = propertyInfo16;
+        
+            JsonPropertyInfoValues<global::System.String> info17 = new JsonPropertyInfoValues<global::System.String>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "baseUrl_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo17 = JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info17);
+            properties[17] = propertyInfo17;
+        
+            JsonPropertyInfoValues<global::Google.Protobuf.Collections.RepeatedField<global::System.String>> info18 = new JsonPropertyInfoValues<global::Google.Protobuf.Collections.RepeatedField<global::System.String>>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "backupUrl_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo18 = JsonMetadataServices.CreatePropertyInfo<global::Google.Protobuf.Collections.RepeatedField<global::System.String>>(options, info18);
+            properties[18] = propertyInfo18;
+        
+            JsonPropertyInfoValues<global::System.UInt32> info19 = new JsonPropertyInfoValues<global::System.UInt32>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "bandwidth_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo19 = JsonMetadataServices.CreatePropertyInfo<global::System.UInt32>(options, info19);
+            properties[19] = propertyInfo19;
+        
+            JsonPropertyInfoValues<global::System.UInt32> info20 = new JsonPropertyInfoValues<global::System.UInt32>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "codecid_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo20 = JsonMetadataServices.CreatePropertyInfo<global::System.UInt32>(options, info20);
+            properties[20] = propertyInfo20;
+        
+            JsonPropertyInfoValues<global::System.String> info21 = new JsonPropertyInfoValues<global::System.String>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "md5_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo21 = JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info21);
+            properties[21] = propertyInfo21;
+        
+            JsonPropertyInfoValues<global::System.UInt64> info22 = new JsonPropertyInfoValues<global::System.UInt64>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.DashItem),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "size_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo22 = JsonMetadataServices.CreatePropertyInfo<global::System.UInt64>(options, info22);
+            properties[22] = propertyInfo22;
+        
+            return properties;
+        }
+
+        private void DashItemSerializeHandler(Utf8JsonWriter writer, global::BBDown.Core.Protobuf.DashItem? value)
+        {
+            if (value == null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+        
+            writer.WriteStartObject();
+            writer.WriteNumber(PropName_Id, ((global::BBDown.Core.Protobuf.DashItem)value).Id);
+            writer.WriteBoolean(PropName_HasId, ((global::BBDown.Core.Protobuf.DashItem)value).HasId);
+            writer.WriteString(PropName_BaseUrl, ((global::BBDown.Core.Protobuf.DashItem)value).BaseUrl);
+            writer.WriteBoolean(PropName_HasBaseUrl, ((global::BBDown.Core.Protobuf.DashItem)value).HasBaseUrl);
+            writer.WritePropertyName(PropName_BackupUrl);
+            RepeatedFieldStringSerializeHandler(writer, ((global::BBDown.Core.Protobuf.DashItem)value).BackupUrl!);
+            writer.WriteNumber(PropName_Bandwidth, ((global::BBDown.Core.Protobuf.DashItem)value).Bandwidth);
+            writer.WriteBoolean(PropName_HasBandwidth, ((global::BBDown.Core.Protobuf.DashItem)value).HasBandwidth);
+            writer.WriteNumber(PropName_Codecid, ((global::BBDown.Core.Protobuf.DashItem)value).Codecid);
+            writer.WriteBoolean(PropName_HasCodecid, ((global::BBDown.Core.Protobuf.DashItem)value).HasCodecid);
+            writer.WriteString(PropName_Md5, ((global::BBDown.Core.Protobuf.DashItem)value).Md5);
+            writer.WriteBoolean(PropName_HasMd5, ((global::BBDown.Core.Protobuf.DashItem)value).HasMd5);
+            writer.WriteNumber(PropName_Size, ((global::BBDown.Core.Protobuf.DashItem)value).Size);
+            writer.WriteBoolean(PropName_HasSize, ((global::BBDown.Core.Protobuf.DashItem)value).HasSize);
+        
+            writer.WriteEndObject();
+        }
 }

@@ -451,5 +451,1573 @@ namespace BBDown.Core
 
             return objectInfo;
         }
+
+        private static JsonPropertyInfo[] PlayAbilityConfPropInit(JsonSerializerOptions options)
+        {
+            JsonPropertyInfo[] properties = new JsonPropertyInfo[75];
+        
+            JsonPropertyInfoValues<global::Google.Protobuf.Reflection.MessageDescriptor> info0 = new JsonPropertyInfoValues<global::Google.Protobuf.Reflection.MessageDescriptor>()
+            {
+                IsProperty = true,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "pb::Google.Protobuf.IMessage.Descriptor",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo0 = JsonMetadataServices.CreatePropertyInfo<global::Google.Protobuf.Reflection.MessageDescriptor>(options, info0);
+            properties[0] = propertyInfo0;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info1 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).BackgroundPlayDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).BackgroundPlayDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "BackgroundPlayDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo1 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info1);
+            properties[1] = propertyInfo1;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info2 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasBackgroundPlayDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasBackgroundPlayDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo2 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info2);
+            properties[2] = propertyInfo2;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info3 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).FlipDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).FlipDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "FlipDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo3 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info3);
+            properties[3] = propertyInfo3;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info4 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasFlipDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasFlipDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo4 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info4);
+            properties[4] = propertyInfo4;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info5 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).CastDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).CastDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "CastDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo5 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info5);
+            properties[5] = propertyInfo5;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info6 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasCastDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasCastDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo6 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info6);
+            properties[6] = propertyInfo6;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info7 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).FeedbackDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).FeedbackDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "FeedbackDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo7 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info7);
+            properties[7] = propertyInfo7;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info8 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasFeedbackDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasFeedbackDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo8 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info8);
+            properties[8] = propertyInfo8;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info9 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).SubtitleDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).SubtitleDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "SubtitleDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo9 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info9);
+            properties[9] = propertyInfo9;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info10 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasSubtitleDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasSubtitleDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo10 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info10);
+            properties[10] = propertyInfo10;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info11 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).PlaybackRateDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).PlaybackRateDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "PlaybackRateDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo11 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info11);
+            properties[11] = propertyInfo11;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info12 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasPlaybackRateDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasPlaybackRateDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo12 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info12);
+            properties[12] = propertyInfo12;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info13 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).TimeUpDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).TimeUpDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "TimeUpDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo13 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info13);
+            properties[13] = propertyInfo13;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info14 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasTimeUpDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasTimeUpDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo14 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info14);
+            properties[14] = propertyInfo14;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info15 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).PlaybackModeDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).PlaybackModeDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "PlaybackModeDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo15 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info15);
+            properties[15] = propertyInfo15;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info16 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasPlaybackModeDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasPlaybackModeDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo16 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info16);
+            properties[16] = propertyInfo16;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info17 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).ScaleModeDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).ScaleModeDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "ScaleModeDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo17 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info17);
+            properties[17] = propertyInfo17;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info18 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasScaleModeDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasScaleModeDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo18 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info18);
+            properties[18] = propertyInfo18;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info19 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).LikeDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).LikeDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "LikeDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo19 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info19);
+            properties[19] = propertyInfo19;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info20 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasLikeDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasLikeDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo20 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info20);
+            properties[20] = propertyInfo20;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info21 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).DislikeDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).DislikeDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "DislikeDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo21 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info21);
+            properties[21] = propertyInfo21;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info22 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasDislikeDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasDislikeDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo22 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info22);
+            properties[22] = propertyInfo22;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info23 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).CoinDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).CoinDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "CoinDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo23 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info23);
+            properties[23] = propertyInfo23;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info24 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasCoinDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasCoinDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo24 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info24);
+            properties[24] = propertyInfo24;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info25 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).ElecDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).ElecDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "ElecDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo25 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info25);
+            properties[25] = propertyInfo25;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info26 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasElecDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasElecDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo26 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info26);
+            properties[26] = propertyInfo26;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info27 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).ShareDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).ShareDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "ShareDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo27 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info27);
+            properties[27] = propertyInfo27;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info28 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasShareDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasShareDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo28 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info28);
+            properties[28] = propertyInfo28;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info29 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).ScreenShotDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).ScreenShotDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "ScreenShotDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo29 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info29);
+            properties[29] = propertyInfo29;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info30 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasScreenShotDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasScreenShotDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo30 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info30);
+            properties[30] = propertyInfo30;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info31 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).LockScreenDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).LockScreenDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "LockScreenDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo31 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info31);
+            properties[31] = propertyInfo31;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info32 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasLockScreenDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasLockScreenDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo32 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info32);
+            properties[32] = propertyInfo32;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info33 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).RecommendDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).RecommendDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "RecommendDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo33 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info33);
+            properties[33] = propertyInfo33;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info34 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasRecommendDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasRecommendDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo34 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info34);
+            properties[34] = propertyInfo34;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info35 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).PlaybackSpeedDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).PlaybackSpeedDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "PlaybackSpeedDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo35 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info35);
+            properties[35] = propertyInfo35;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info36 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasPlaybackSpeedDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasPlaybackSpeedDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo36 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info36);
+            properties[36] = propertyInfo36;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info37 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).DefinitionDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).DefinitionDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "DefinitionDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo37 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info37);
+            properties[37] = propertyInfo37;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info38 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasDefinitionDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasDefinitionDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo38 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info38);
+            properties[38] = propertyInfo38;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info39 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).SelectionsDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).SelectionsDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "SelectionsDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo39 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info39);
+            properties[39] = propertyInfo39;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info40 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasSelectionsDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasSelectionsDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo40 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info40);
+            properties[40] = propertyInfo40;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info41 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).NextDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).NextDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "NextDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo41 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info41);
+            properties[41] = propertyInfo41;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info42 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasNextDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasNextDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo42 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info42);
+            properties[42] = propertyInfo42;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info43 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).EditDmDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).EditDmDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "EditDmDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo43 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info43);
+            properties[43] = propertyInfo43;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info44 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasEditDmDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasEditDmDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo44 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info44);
+            properties[44] = propertyInfo44;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info45 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).SmallWindowDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).SmallWindowDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "SmallWindowDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo45 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info45);
+            properties[45] = propertyInfo45;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info46 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasSmallWindowDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasSmallWindowDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo46 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info46);
+            properties[46] = propertyInfo46;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info47 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).ShakeDisable,
+                Setter = static (obj, value) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).ShakeDisable = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "ShakeDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo47 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info47);
+            properties[47] = propertyInfo47;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info48 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = static (obj) => ((global::BBDown.Core.Protobuf.PlayAbilityConf)obj).HasShakeDisable,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasShakeDisable",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo48 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info48);
+            properties[48] = propertyInfo48;
+        
+            JsonPropertyInfoValues<global::Google.Protobuf.UnknownFieldSet> info49 = new JsonPropertyInfoValues<global::Google.Protobuf.UnknownFieldSet>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "_unknownFields",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo49 = JsonMetadataServices.CreatePropertyInfo<global::Google.Protobuf.UnknownFieldSet>(options, info49);
+            properties[49] = propertyInfo49;
+        
+            JsonPropertyInfoValues<global::System.Int32> info50 = new JsonPropertyInfoValues<global::System.Int32>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "_hasBits0",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo50 = JsonMetadataServices.CreatePropertyInfo<global::System.Int32>(options, info50);
+            properties[50] = propertyInfo50;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info51 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "backgroundPlayDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo51 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info51);
+            properties[51] = propertyInfo51;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info52 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "flipDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo52 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info52);
+            properties[52] = propertyInfo52;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info53 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "castDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo53 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info53);
+            properties[53] = propertyInfo53;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info54 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "feedbackDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo54 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info54);
+            properties[54] = propertyInfo54;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info55 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "subtitleDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo55 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info55);
+            properties[55] = propertyInfo55;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info56 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "playbackRateDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo56 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info56);
+            properties[56] = propertyInfo56;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info57 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "timeUpDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo57 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info57);
+            properties[57] = propertyInfo57;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info58 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "playbackModeDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo58 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info58);
+            properties[58] = propertyInfo58;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info59 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "scaleModeDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo59 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info59);
+            properties[59] = propertyInfo59;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info60 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "likeDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo60 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info60);
+            properties[60] = propertyInfo60;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info61 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "dislikeDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo61 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info61);
+            properties[61] = propertyInfo61;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info62 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "coinDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo62 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info62);
+            properties[62] = propertyInfo62;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info63 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "elecDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo63 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info63);
+            properties[63] = propertyInfo63;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info64 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "shareDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo64 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info64);
+            properties[64] = propertyInfo64;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info65 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "screenShotDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo65 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info65);
+            properties[65] = propertyInfo65;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info66 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "lockScreenDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo66 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info66);
+            properties[66] = propertyInfo66;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info67 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "recommendDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo67 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info67);
+            properties[67] = propertyInfo67;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info68 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "playbackSpeedDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo68 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info68);
+            properties[68] = propertyInfo68;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info69 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "definitionDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo69 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info69);
+            properties[69] = propertyInfo69;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info70 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "selectionsDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo70 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info70);
+            properties[70] = propertyInfo70;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info71 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "nextDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo71 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info71);
+            properties[71] = propertyInfo71;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info72 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "editDmDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo72 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info72);
+            properties[72] = propertyInfo72;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info73 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "smallWindowDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo73 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info73);
+            properties[73] = propertyInfo73;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info74 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = false,
+                IsPublic = false,
+                IsVirtual = false,
+                DeclaringType = typeof(global::BBDown.Core.Protobuf.PlayAbilityConf),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "shakeDisable_",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo74 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info74);
+            properties[74] = propertyInfo74;
+        
+            return properties;
+        }
+
+        private void PlayAbilityConfSerializeHandler(Utf8JsonWriter writer, global::BBDown.Core.Protobuf.PlayAbilityConf? value)
+        {
+            if (value == null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+        
+            writer.WriteStartObject();
+            writer.WriteBoolean(PropName_BackgroundPlayDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).BackgroundPlayDisable);
+            writer.WriteBoolean(PropName_HasBackgroundPlayDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasBackgroundPlayDisable);
+            writer.WriteBoolean(PropName_FlipDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).FlipDisable);
+            writer.WriteBoolean(PropName_HasFlipDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasFlipDisable);
+            writer.WriteBoolean(PropName_CastDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).CastDisable);
+            writer.WriteBoolean(PropName_HasCastDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasCastDisable);
+            writer.WriteBoolean(PropName_FeedbackDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).FeedbackDisable);
+            writer.WriteBoolean(PropName_HasFeedbackDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasFeedbackDisable);
+            writer.WriteBoolean(PropName_SubtitleDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).SubtitleDisable);
+            writer.WriteBoolean(PropName_HasSubtitleDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasSubtitleDisable);
+            writer.WriteBoolean(PropName_PlaybackRateDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).PlaybackRateDisable);
+            writer.WriteBoolean(PropName_HasPlaybackRateDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasPlaybackRateDisable);
+            writer.WriteBoolean(PropName_TimeUpDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).TimeUpDisable);
+            writer.WriteBoolean(PropName_HasTimeUpDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasTimeUpDisable);
+            writer.WriteBoolean(PropName_PlaybackModeDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).PlaybackModeDisable);
+            writer.WriteBoolean(PropName_HasPlaybackModeDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasPlaybackModeDisable);
+            writer.WriteBoolean(PropName_ScaleModeDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).ScaleModeDisable);
+            writer.WriteBoolean(PropName_HasScaleModeDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasScaleModeDisable);
+            writer.WriteBoolean(PropName_LikeDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).LikeDisable);
+            writer.WriteBoolean(PropName_HasLikeDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasLikeDisable);
+            writer.WriteBoolean(PropName_DislikeDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).DislikeDisable);
+            writer.WriteBoolean(PropName_HasDislikeDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasDislikeDisable);
+            writer.WriteBoolean(PropName_CoinDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).CoinDisable);
+            writer.WriteBoolean(PropName_HasCoinDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasCoinDisable);
+            writer.WriteBoolean(PropName_ElecDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).ElecDisable);
+            writer.WriteBoolean(PropName_HasElecDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasElecDisable);
+            writer.WriteBoolean(PropName_ShareDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).ShareDisable);
+            writer.WriteBoolean(PropName_HasShareDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasShareDisable);
+            writer.WriteBoolean(PropName_ScreenShotDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).ScreenShotDisable);
+            writer.WriteBoolean(PropName_HasScreenShotDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasScreenShotDisable);
+            writer.WriteBoolean(PropName_LockScreenDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).LockScreenDisable);
+            writer.WriteBoolean(PropName_HasLockScreenDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasLockScreenDisable);
+            writer.WriteBoolean(PropName_RecommendDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).RecommendDisable);
+            writer.WriteBoolean(PropName_HasRecommendDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasRecommendDisable);
+            writer.WriteBoolean(PropName_PlaybackSpeedDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).PlaybackSpeedDisable);
+            writer.WriteBoolean(PropName_HasPlaybackSpeedDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasPlaybackSpeedDisable);
+            writer.WriteBoolean(PropName_DefinitionDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).DefinitionDisable);
+            writer.WriteBoolean(PropName_HasDefinitionDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasDefinitionDisable);
+            writer.WriteBoolean(PropName_SelectionsDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).SelectionsDisable);
+            writer.WriteBoolean(PropName_HasSelectionsDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasSelectionsDisable);
+            writer.WriteBoolean(PropName_NextDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).NextDisable);
+            writer.WriteBoolean(PropName_HasNextDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasNextDisable);
+            writer.WriteBoolean(PropName_EditDmDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).EditDmDisable);
+            writer.WriteBoolean(PropName_HasEditDmDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasEditDmDisable);
+            writer.WriteBoolean(PropName_SmallWindowDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).SmallWindowDisable);
+            writer.WriteBoolean(PropName_HasSmallWindowDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasSmallWindowDisable);
+            writer.WriteBoolean(PropName_ShakeDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).ShakeDisable);
+            writer.WriteBoolean(PropName_HasShakeDisable, ((global::BBDown.Core.Protobuf.PlayAbilityConf)value).HasShakeDisable);
+        
+            writer.WriteEndObject();
+        }
     }
 }

@@ -9,6 +9,40 @@ namespace BBDown.Core
 {
     internal partial class JsonContext : JsonSerializerContext
     {
+        /// <summary>
+        /// Defines the source generated JSON serialization contract metadata for a given type.
+        /// </summary>
+        public JsonTypeInfo<global::BBDown.Core.Protobuf.Shake> Shake
+        {
+            get => _Shake ??= Create_Shake(Options);
+        }
+
+        private JsonTypeInfo<global::BBDown.Core.Protobuf.Shake> Create_Shake(JsonSerializerOptions options)
+        {
+            JsonTypeInfo<global::BBDown.Core.Protobuf.Shake>? jsonTypeInfo = null;
+            JsonConverter? customConverter;
+            if (options.Converters.Count > 0 && (customConverter = GetRuntimeProvidedCustomConverter(options, typeof(global::BBDown.Core.Protobuf.Shake))) != null)
+            {
+                jsonTypeInfo = JsonMetadataServices.CreateValueInfo<global::BBDown.Core.Protobuf.Shake>(options, customConverter);
+            }
+            else
+            {
+                JsonObjectInfoValues<global::BBDown.Core.Protobuf.Shake> objectInfo = new JsonObjectInfoValues<global::BBDown.Core.Protobuf.Shake>()
+                {
+                    ObjectCreator = static () => new global::BBDown.Core.Protobuf.Shake(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => ShakePropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    NumberHandling = default,
+                    SerializeHandler = ShakeSerializeHandler
+                };
+        
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<global::BBDown.Core.Protobuf.Shake>(options, objectInfo);
+            }
+        
+            return jsonTypeInfo;
+        }
+
         private static JsonPropertyInfo[] ShakePropInit(JsonSerializerOptions options)
         {
                     // Five entries, one per member of Shake: descriptor, File, HasFile,

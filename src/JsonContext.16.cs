@@ -629,5 +629,345 @@ namespace BBDown.Core
             }
             return null;
         }
+
+        JsonTypeInfo? IJsonTypeInfoResolver.GetTypeInfo(global::System.Type type, JsonSerializerOptions options)
+        {
+            if (type == typeof(global::BBDown.Core.AudioInfoWithCodecName))
+            {
+                return Create_AudioInfoWithCodecName(options);
+            }
+        
+            if (type == typeof(global::System.Type))
+            {
+                return Create_Type(options);
+            }
+        
+            if (type == typeof(global::System.UInt32))
+            {
+                return Create_UInt32(options);
+            }
+        
+            if (type == typeof(global::System.String))
+            {
+                return Create_String(options);
+            }
+        
+            if (type == typeof(global::System.Collections.Generic.List<global::System.String>))
+            {
+                return Create_ListString(options);
+            }
+        
+            if (type == typeof(global::BBDown.Core.AudioInfoWitCodecId))
+            {
+                return Create_AudioInfoWitCodecId(options);
+            }
+        
+            if (type == typeof(global::BBDown.Core.DashJson))
+            {
+                return Create_DashJson(options);
+            }
+        
+            if (type == typeof(global::System.Int32))
+            {
+                return Create_Int32(options);
+            }
+        
+            if (type == typeof(global::BBDown.Core.DashData))
+            {
+                return Create_DashData(options);
+            }
+        
+            if (type == typeof(global::System.UInt64))
+            {
+                return Create_UInt64(options);
+            }
+        
+            if (type == typeof(global::BBDown.Core.DashInfo))
+            {
+                return Create_DashInfo(options);
+            }
+        
+            if (type == typeof(global::System.Collections.Generic.List<global::System.Object>))
+            {
+                return Create_ListObject(options);
+            }
+        
+            if (type == typeof(global::System.Object))
+            {
+                return Create_Object(options);
+            }
+        
+            if (type == typeof(global::BBDown.Core.Protobuf.PlayViewReq))
+            {
+                return Create_PlayViewReq(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Reflection.MessageDescriptor))
+            {
+                return Create_MessageDescriptor(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.MessageParser))
+            {
+                return Create_MessageParser(options);
+            }
+        
+            if (type == typeof(global::System.Boolean))
+            {
+                return Create_Boolean(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Reflection.MessageDescriptor.FieldCollection))
+            {
+                return Create_FieldCollection(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Reflection.ExtensionCollection))
+            {
+                return Create_ExtensionCollection(options);
+            }
+        
+            if (type == typeof(global::System.Collections.Generic.IList<global::Google.Protobuf.Reflection.FieldDescriptor>))
+            {
+                return Create_IListFieldDescriptor(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Reflection.FieldDescriptor))
+            {
+                return Create_FieldDescriptor(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Reflection.OneofDescriptor))
+            {
+                return Create_OneofDescriptor(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Reflection.OneofAccessor))
+            {
+                return Create_OneofAccessor(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Reflection.CustomOptions))
+            {
+                return Create_CustomOptions(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Reflection.FileDescriptor))
+            {
+                return Create_FileDescriptor(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Reflection.Syntax))
+            {
+                return Create_Syntax(options);
+            }
+        
+            if (type == typeof(global::System.Collections.Generic.IList<global::Google.Protobuf.Reflection.MessageDescriptor>))
+            {
+                return Create_IListMessageDescriptor(options);
+            }
+        
+            if (type == typeof(global::System.Collections.Generic.IList<global::Google.Protobuf.Reflection.EnumDescriptor>))
+            {
+                return Create_IListEnumDescriptor(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Reflection.EnumDescriptor))
+            {
+                return Create_EnumDescriptor(options);
+            }
+        
+            if (type == typeof(global::System.Collections.Generic.IList<global::Google.Protobuf.Reflection.EnumValueDescriptor>))
+            {
+                return Create_IListEnumValueDescriptor(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Reflection.EnumValueDescriptor))
+            {
+                return Create_EnumValueDescriptor(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Reflection.DescriptorDeclaration))
+            {
+                return Create_DescriptorDeclaration(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Reflection.IDescriptor))
+            {
+                return Create_IDescriptor(options);
+            }
+        
+            if (type == typeof(global::System.Collections.Generic.IReadOnlyList<global::System.String>))
+            {
+                return Create_IReadOnlyListString(options);
+            }
+        
+            if (type == typeof(global::System.Collections.Generic.IList<global::Google.Protobuf.Reflection.ServiceDescriptor>))
+            {
+                return Create_IListServiceDescriptor(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Reflection.ServiceDescriptor))
+            {
+                return Create_ServiceDescriptor(options);
+            }
+        
+            if (type == typeof(global::System.Collections.Generic.IList<global::Google.Protobuf.Reflection.MethodDescriptor>))
+            {
+                return Create_IListMethodDescriptor(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Reflection.MethodDescriptor))
+            {
+                return Create_MethodDescriptor(options);
+            }
+        
+            if (type == typeof(global::System.Collections.Generic.IList<global::Google.Protobuf.Reflection.FileDescriptor>))
+            {
+                return Create_IListFileDescriptor(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.ByteString))
+            {
+                return Create_ByteString(options);
+            }
+        
+            if (type == typeof(global::System.Byte))
+            {
+                return Create_Byte(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Extension))
+            {
+                return Create_Extension(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Reflection.IFieldAccessor))
+            {
+                return Create_IFieldAccessor(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Reflection.FieldType))
+            {
+                return Create_FieldType(options);
+            }
+        
+            if (type == typeof(global::System.Collections.Generic.IList<global::Google.Protobuf.Reflection.OneofDescriptor>))
+            {
+                return Create_IListOneofDescriptor(options);
+            }
+        
+            if (type == typeof(global::System.Int64))
+            {
+                return Create_Int64(options);
+            }
+        
+            if (type == typeof(global::BBDown.Core.Protobuf.PlayViewReq.Types.CodeType))
+            {
+                return Create_CodeType(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.UnknownFieldSet))
+            {
+                return Create_UnknownFieldSet(options);
+            }
+        
+            if (type == typeof(global::BBDown.Core.Protobuf.PlayViewReply))
+            {
+                return Create_PlayViewReply(options);
+            }
+        
+            if (type == typeof(global::BBDown.Core.Protobuf.VideoInfo))
+            {
+                return Create_VideoInfo(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Collections.RepeatedField<global::BBDown.Core.Protobuf.StreamItem>))
+            {
+                return Create_RepeatedFieldStreamItem(options);
+            }
+        
+            if (type == typeof(global::BBDown.Core.Protobuf.StreamItem))
+            {
+                return Create_StreamItem(options);
+            }
+        
+            if (type == typeof(global::BBDown.Core.Protobuf.StreamInfo))
+            {
+                return Create_StreamInfo(options);
+            }
+        
+            if (type == typeof(global::BBDown.Core.Protobuf.StreamLimit))
+            {
+                return Create_StreamLimit(options);
+            }
+        
+            if (type == typeof(global::BBDown.Core.Protobuf.DashVideo))
+            {
+                return Create_DashVideo(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Collections.RepeatedField<global::System.String>))
+            {
+                return Create_RepeatedFieldString(options);
+            }
+        
+            if (type == typeof(global::BBDown.Core.Protobuf.SegmentVideo))
+            {
+                return Create_SegmentVideo(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Collections.RepeatedField<global::BBDown.Core.Protobuf.ResponseUrl>))
+            {
+                return Create_RepeatedFieldResponseUrl(options);
+            }
+        
+            if (type == typeof(global::BBDown.Core.Protobuf.ResponseUrl))
+            {
+                return Create_ResponseUrl(options);
+            }
+        
+            if (type == typeof(global::Google.Protobuf.Collections.RepeatedField<global::BBDown.Core.Protobuf.DashItem>))
+            {
+                return Create_RepeatedFieldDashItem(options);
+            }
+        
+            if (type == typeof(global::BBDown.Core.Protobuf.DashItem))
+            {
+                return Create_DashItem(options);
+            }
+        
+            if (type == typeof(global::BBDown.Core.Protobuf.DolbyItem))
+            {
+                return Create_DolbyItem(options);
+            }
+        
+            if (type == typeof(global::BBDown.Core.Protobuf.PlayAbilityConf))
+            {
+                return Create_PlayAbilityConf(options);
+            }
+        
+            if (type == typeof(global::BBDown.Core.Protobuf.BusinessInfo))
+            {
+                return Create_BusinessInfo(options);
+            }
+        
+            if (type == typeof(global::BBDown.Core.Protobuf.Event))
+            {
+                return Create_Event(options);
+            }
+        
+            if (type == typeof(global::BBDown.Core.Protobuf.Shake))
+            {
+                return Create_Shake(options);
+            }
+        
+            if (type == typeof(global::System.Collections.Generic.Dictionary<global::System.String, global::System.String>))
+            {
+                return Create_DictionaryStringString(options);
+            }
+        
+            return null;
+        }
     }
 }

@@ -14,6 +14,40 @@ namespace BBDown.Core
     internal partial class JsonContext : JsonSerializerContext
     {
         /// <summary>
+        /// Defines the source generated JSON serialization contract metadata for a given type.
+        /// </summary>
+        public JsonTypeInfo<global::BBDown.Core.DashJson> DashJson
+        {
+            get => _DashJson ??= Create_DashJson(Options);
+        }
+
+        private JsonTypeInfo<global::BBDown.Core.DashJson> Create_DashJson(JsonSerializerOptions options)
+        {
+            JsonTypeInfo<global::BBDown.Core.DashJson>? jsonTypeInfo = null;
+            JsonConverter? customConverter;
+            if (options.Converters.Count > 0 && (customConverter = GetRuntimeProvidedCustomConverter(options, typeof(global::BBDown.Core.DashJson))) != null)
+            {
+                jsonTypeInfo = JsonMetadataServices.CreateValueInfo<global::BBDown.Core.DashJson>(options, customConverter);
+            }
+            else
+            {
+                JsonObjectInfoValues<global::BBDown.Core.DashJson> objectInfo = new JsonObjectInfoValues<global::BBDown.Core.DashJson>()
+                {
+                    ObjectCreator = null,
+                    ObjectWithParameterizedConstructorCreator = static (args) => new global::BBDown.Core.DashJson((global::System.Int32)args[0], (global::System.String)args[1], (global::System.Int32)args[2], (global::BBDown.Core.DashData)args[3]),
+                    PropertyMetadataInitializer = _ => DashJsonPropInit(options),
+                    ConstructorParameterMetadataInitializer = DashJsonCtorParamInit,
+                    NumberHandling = default,
+                    SerializeHandler = DashJsonSerializeHandler
+                };
+        
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<global::BBDown.Core.DashJson>(options, objectInfo);
+            }
+        
+            return jsonTypeInfo;
+        }
+
+        /// <summary>
         /// Builds the property metadata for DashJson in declaration order; each index in the array
         /// matches the position its info was built in.
         /// </summary>

@@ -5,7 +5,6 @@ namespace BBDown.Core
     using System;
     using System.Text.Json;
     using System.Text.Json.Serialization;
-    using System.Text.Json.Serialization.Converters;
     using System.Text.Json.Serialization.Metadata;
 
     internal partial class JsonContext : JsonSerializerContext, IJsonTypeInfoResolver

@@ -9,7 +9,6 @@ namespace BBDown.Core
     using System.Text.Encodings.Web;
     using System.Text.Json;
     using System.Text.Json.Serialization;
-    using System.Text.Json.Serialization.Converters;
     using System.Text.Json.Serialization.Metadata;
 
     internal partial class JsonContext : JsonSerializerContext, IJsonTypeInfoResolver
@@ -470,6 +469,588 @@ namespace BBDown.Core
         public JsonTypeInfo<global::Google.Protobuf.Reflection.FieldDescriptor> FieldDescriptor
         {
             get => _FieldDescriptor ??= Create_FieldDescriptor(Options);
+        }
+
+        private JsonTypeInfo<global::Google.Protobuf.Reflection.FieldDescriptor> Create_FieldDescriptor(JsonSerializerOptions options)
+        {
+            JsonTypeInfo<global::Google.Protobuf.Reflection.FieldDescriptor>? jsonTypeInfo = null;
+            JsonConverter? customConverter;
+            if (options.Converters.Count > 0 && (customConverter = GetRuntimeProvidedCustomConverter(options, typeof(global::Google.Protobuf.Reflection.FieldDescriptor))) != null)
+            {
+                jsonTypeInfo = JsonMetadataServices.CreateValueInfo<global::Google.Protobuf.Reflection.FieldDescriptor>(options, customConverter);
+            }
+            else
+            {
+                JsonObjectInfoValues<global::Google.Protobuf.Reflection.FieldDescriptor> objectInfo = new JsonObjectInfoValues<global::Google.Protobuf.Reflection.FieldDescriptor>()
+                {
+                    ObjectCreator = null,
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => FieldDescriptorPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    NumberHandling = default,
+                    SerializeHandler = FieldDescriptorSerializeHandler
+                };
+        
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<global::Google.Protobuf.Reflection.FieldDescriptor>(options, objectInfo);
+            }
+        
+            return jsonTypeInfo;
+        }
+
+        private static JsonPropertyInfo[] FieldDescriptorPropInit(JsonSerializerOptions options)
+        {
+            JsonPropertyInfo[] properties = new JsonPropertyInfo[25];
+        
+            JsonPropertyInfoValues<global::Google.Protobuf.Reflection.MessageDescriptor> info0 = new JsonPropertyInfoValues<global::Google.Protobuf.Reflection.MessageDescriptor>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.FieldDescriptor),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.FieldDescriptor)obj).ContainingType!,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "ContainingType",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo0 = JsonMetadataServices.CreatePropertyInfo<global::Google.Protobuf.Reflection.MessageDescriptor>(options, info0);
+            properties[0] = propertyInfo0;
+        
+            JsonPropertyInfoValues<global::Google.Protobuf.Reflection.OneofDescriptor> info1 = new JsonPropertyInfoValues<global::Google.Protobuf.Reflection.OneofDescriptor>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.FieldDescriptor),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.FieldDescriptor)obj).ContainingOneof!,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "ContainingOneof",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo1 = JsonMetadataServices.CreatePropertyInfo<global::Google.Protobuf.Reflection.OneofDescriptor>(options, info1);
+            properties[1] = propertyInfo1;
+        
+            JsonPropertyInfoValues<global::Google.Protobuf.Reflection.OneofDescriptor> info2 = new JsonPropertyInfoValues<global::Google.Protobuf.Reflection.OneofDescriptor>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.FieldDescriptor),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.FieldDescriptor)obj).RealContainingOneof!,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "RealContainingOneof",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo2 = JsonMetadataServices.CreatePropertyInfo<global::Google.Protobuf.Reflection.OneofDescriptor>(options, info2);
+            properties[2] = propertyInfo2;
+        
+            JsonPropertyInfoValues<global::System.String> info3 = new JsonPropertyInfoValues<global::System.String>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.FieldDescriptor),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.FieldDescriptor)obj).JsonName!,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "JsonName",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo3 = JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info3);
+            properties[3] = propertyInfo3;
+        
+            JsonPropertyInfoValues<global::System.String> info4 = new JsonPropertyInfoValues<global::System.String>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.FieldDescriptor),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.FieldDescriptor)obj).PropertyName!,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "PropertyName",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo4 = JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info4);
+            properties[4] = propertyInfo4;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info5 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.FieldDescriptor),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.FieldDescriptor)obj).HasPresence,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "HasPresence",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo5 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info5);
+            properties[5] = propertyInfo5;
+        
+            JsonPropertyInfoValues<global::Google.Protobuf.Extension> info6 = new JsonPropertyInfoValues<global::Google.Protobuf.Extension>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.FieldDescriptor),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.FieldDescriptor)obj).Extension!,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Extension",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo6 = JsonMetadataServices.CreatePropertyInfo<global::Google.Protobuf.Extension>(options, info6);
+            properties[6] = propertyInfo6;
+        
+            JsonPropertyInfoValues<global::System.String> info7 = new JsonPropertyInfoValues<global::System.String>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = true,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.FieldDescriptor),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.FieldDescriptor)obj).Name!,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Name",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo7 = JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info7);
+            properties[7] = propertyInfo7;
+        
+            JsonPropertyInfoValues<global::Google.Protobuf.Reflection.IFieldAccessor> info8 = new JsonPropertyInfoValues<global::Google.Protobuf.Reflection.IFieldAccessor>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.FieldDescriptor),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.FieldDescriptor)obj).Accessor!,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Accessor",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo8 = JsonMetadataServices.CreatePropertyInfo<global::Google.Protobuf.Reflection.IFieldAccessor>(options, info8);
+            properties[8] = propertyInfo8;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info9 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.FieldDescriptor),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.FieldDescriptor)obj).IsRepeated,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "IsRepeated",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo9 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info9);
+            properties[9] = propertyInfo9;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info10 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.FieldDescriptor),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.FieldDescriptor)obj).IsRequired,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "IsRequired",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo10 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info10);
+            properties[10] = propertyInfo10;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info11 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.FieldDescriptor),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.FieldDescriptor)obj).IsMap,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "IsMap",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo11 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info11);
+            properties[11] = propertyInfo11;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info12 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.FieldDescriptor),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.FieldDescriptor)obj).IsPacked,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "IsPacked",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo12 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info12);
+            properties[12] = propertyInfo12;
+        
+            JsonPropertyInfoValues<global::System.Boolean> info13 = new JsonPropertyInfoValues<global::System.Boolean>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.FieldDescriptor),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.FieldDescriptor)obj).IsExtension,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "IsExtension",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo13 = JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info13);
+            properties[13] = propertyInfo13;
+        
+            JsonPropertyInfoValues<global::Google.Protobuf.Reflection.FieldType> info14 = new JsonPropertyInfoValues<global::Google.Protobuf.Reflection.FieldType>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.FieldDescriptor),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.FieldDescriptor)obj).FieldType,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "FieldType",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo14 = JsonMetadataServices.CreatePropertyInfo<global::Google.Protobuf.Reflection.FieldType>(options, info14);
+            properties[14] = propertyInfo14;
+        
+            JsonPropertyInfoValues<global::System.Int32> info15 = new JsonPropertyInfoValues<global::System.Int32>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.FieldDescriptor),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.FieldDescriptor)obj).FieldNumber,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "FieldNumber",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo15 = JsonMetadataServices.CreatePropertyInfo<global::System.Int32>(options, info15);
+            properties[15] = propertyInfo15;
+        
+            JsonPropertyInfoValues<global::Google.Protobuf.Reflection.EnumDescriptor> info16 = new JsonPropertyInfoValues<global::Google.Protobuf.Reflection.EnumDescriptor>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.FieldDescriptor),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.FieldDescriptor)obj).EnumType!,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "EnumType",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo16 = JsonMetadataServices.CreatePropertyInfo<global::Google.Protobuf.Reflection.EnumDescriptor>(options, info16);
+            properties[16] = propertyInfo16;
+        
+            JsonPropertyInfoValues<global::Google.Protobuf.Reflection.MessageDescriptor> info17 = new JsonPropertyInfoValues<global::Google.Protobuf.Reflection.MessageDescriptor>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.FieldDescriptor),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.FieldDescriptor)obj).MessageType!,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "MessageType",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo17 = JsonMetadataServices.CreatePropertyInfo<global::Google.Protobuf.Reflection.MessageDescriptor>(options, info17);
+            properties[17] = propertyInfo17;
+        
+            JsonPropertyInfoValues<global::Google.Protobuf.Reflection.MessageDescriptor> info18 = new JsonPropertyInfoValues<global::Google.Protobuf.Reflection.MessageDescriptor>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.FieldDescriptor),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.FieldDescriptor)obj).ExtendeeType!,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "ExtendeeType",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo18 = JsonMetadataServices.CreatePropertyInfo<global::Google.Protobuf.Reflection.MessageDescriptor>(options, info18);
+            properties[18] = propertyInfo18;
+        
+            JsonPropertyInfoValues<global::Google.Protobuf.Reflection.CustomOptions> info19 = new JsonPropertyInfoValues<global::Google.Protobuf.Reflection.CustomOptions>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.FieldDescriptor),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.FieldDescriptor)obj).CustomOptions!,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "CustomOptions",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo19 = JsonMetadataServices.CreatePropertyInfo<global::Google.Protobuf.Reflection.CustomOptions>(options, info19);
+            properties[19] = propertyInfo19;
+        
+            JsonPropertyInfoValues<global::System.Int32> info20 = new JsonPropertyInfoValues<global::System.Int32>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.DescriptorBase),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.DescriptorBase)obj).Index,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Index",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo20 = JsonMetadataServices.CreatePropertyInfo<global::System.Int32>(options, info20);
+            properties[20] = propertyInfo20;
+        
+            JsonPropertyInfoValues<global::System.String> info21 = new JsonPropertyInfoValues<global::System.String>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = true,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.DescriptorBase),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.DescriptorBase)obj).Name!,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Name",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo21 = JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info21);
+            properties[21] = propertyInfo21;
+        
+            JsonPropertyInfoValues<global::System.String> info22 = new JsonPropertyInfoValues<global::System.String>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.DescriptorBase),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.DescriptorBase)obj).FullName!,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "FullName",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo22 = JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info22);
+            properties[22] = propertyInfo22;
+        
+            JsonPropertyInfoValues<global::Google.Protobuf.Reflection.FileDescriptor> info23 = new JsonPropertyInfoValues<global::Google.Protobuf.Reflection.FileDescriptor>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.DescriptorBase),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.DescriptorBase)obj).File!,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "File",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo23 = JsonMetadataServices.CreatePropertyInfo<global::Google.Protobuf.Reflection.FileDescriptor>(options, info23);
+            properties[23] = propertyInfo23;
+        
+            JsonPropertyInfoValues<global::Google.Protobuf.Reflection.DescriptorDeclaration> info24 = new JsonPropertyInfoValues<global::Google.Protobuf.Reflection.DescriptorDeclaration>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Google.Protobuf.Reflection.DescriptorBase),
+                Converter = null,
+                Getter = static (obj) => ((global::Google.Protobuf.Reflection.DescriptorBase)obj).Declaration!,
+                Setter = null,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Declaration",
+                JsonPropertyName = null
+            };
+        
+            JsonPropertyInfo propertyInfo24 = JsonMetadataServices.CreatePropertyInfo<global::Google.Protobuf.Reflection.DescriptorDeclaration>(options, info24);
+            properties[24] = propertyInfo24;
+        
+            return properties;
+        }
+
+        private void FieldDescriptorSerializeHandler(Utf8JsonWriter writer, global::Google.Protobuf.Reflection.FieldDescriptor? value)
+        {
+            if (value == null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+        
+            writer.WriteStartObject();
+            writer.WritePropertyName(PropName_ContainingType);
+            MessageDescriptorSerializeHandler(writer, ((global::Google.Protobuf.Reflection.FieldDescriptor)value).ContainingType!);
+            writer.WritePropertyName(PropName_ContainingOneof);
+            OneofDescriptorSerializeHandler(writer, ((global::Google.Protobuf.Reflection.FieldDescriptor)value).ContainingOneof!);
+            writer.WritePropertyName(PropName_RealContainingOneof);
+            OneofDescriptorSerializeHandler(writer, ((global::Google.Protobuf.Reflection.FieldDescriptor)value).RealContainingOneof!);
+            writer.WriteString(PropName_JsonName, ((global::Google.Protobuf.Reflection.FieldDescriptor)value).JsonName);
+            writer.WriteString(PropName_PropertyName, ((global::Google.Protobuf.Reflection.FieldDescriptor)value).PropertyName);
+            writer.WriteBoolean(PropName_HasPresence, ((global::Google.Protobuf.Reflection.FieldDescriptor)value).HasPresence);
+            writer.WritePropertyName(PropName_Extension);
+            ExtensionSerializeHandler(writer, ((global::Google.Protobuf.Reflection.FieldDescriptor)value).Extension!);
+            writer.WriteString(PropName_Name, ((global::Google.Protobuf.Reflection.FieldDescriptor)value).Name);
+            writer.WritePropertyName(PropName_Accessor);
+            IFieldAccessorSerializeHandler(writer, ((global::Google.Protobuf.Reflection.FieldDescriptor)value).Accessor!);
+            writer.WriteBoolean(PropName_IsRepeated, ((global::Google.Protobuf.Reflection.FieldDescriptor)value).IsRepeated);
+            writer.WriteBoolean(PropName_IsRequired, ((global::Google.Protobuf.Reflection.FieldDescriptor)value).IsRequired);
+            writer.WriteBoolean(PropName_IsMap, ((global::Google.Protobuf.Reflection.FieldDescriptor)value).IsMap);
+            writer.WriteBoolean(PropName_IsPacked, ((global::Google.Protobuf.Reflection.FieldDescriptor)value).IsPacked);
+            writer.WriteBoolean(PropName_IsExtension, ((global::Google.Protobuf.Reflection.FieldDescriptor)value).IsExtension);
+            writer.WritePropertyName(PropName_FieldType);
+            JsonSerializer.Serialize(writer, ((global::Google.Protobuf.Reflection.FieldDescriptor)value).FieldType, global::BBDown.Core.JsonContext.Default.FieldType!);
+            writer.WriteNumber(PropName_FieldNumber, ((global::Google.Protobuf.Reflection.FieldDescriptor)value).FieldNumber);
+            writer.WritePropertyName(PropName_EnumType);
+            EnumDescriptorSerializeHandler(writer, ((global::Google.Protobuf.Reflection.FieldDescriptor)value).EnumType!);
+            writer.WritePropertyName(PropName_MessageType);
+            MessageDescriptorSerializeHandler(writer, ((global::Google.Protobuf.Reflection.FieldDescriptor)value).MessageType!);
+            writer.WritePropertyName(PropName_ExtendeeType);
+            MessageDescriptorSerializeHandler(writer, ((global::Google.Protobuf.Reflection.FieldDescriptor)value).ExtendeeType!);
+            writer.WritePropertyName(PropName_CustomOptions);
+            CustomOptionsSerializeHandler(writer, ((global::Google.Protobuf.Reflection.FieldDescriptor)value).CustomOptions!);
+            writer.WriteNumber(PropName_Index, ((global::Google.Protobuf.Reflection.DescriptorBase)value).Index);
+            writer.WriteString(PropName_FullName, ((global::Google.Protobuf.Reflection.DescriptorBase)value).FullName);
+            writer.WritePropertyName(PropName_File);
+            FileDescriptorSerializeHandler(writer, ((global::Google.Protobuf.Reflection.DescriptorBase)value).File!);
+            writer.WritePropertyName(PropName_Declaration);
+            DescriptorDeclarationSerializeHandler(writer, ((global::Google.Protobuf.Reflection.DescriptorBase)value).Declaration!);
+        
+            writer.WriteEndObject();
         }
     }
 }

@@ -13,7 +13,6 @@ namespace BBDown.Core
     using System.Collections.Generic;
     using System.Text.Json;
     using System.Text.Json.Serialization;
-    using System.Text.Json.Serialization.Converters;
     using System.Text.Json.Serialization.Metadata;
     using System.ComponentModel;
 
