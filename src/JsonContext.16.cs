@@ -329,11 +329,11 @@ namespace BBDown.Core
 
                 if (jsonConverter.CanConvert(valueType))
                 {
-                    // A factory that matches must yield a concrete converter; a null result is
-                    // turned into an exception here rather than being returned as if no converter
-                    // matched.
+                    // A factory that matches must yield a concrete converter; a null result or
+                    // another factory is turned into an exception here rather than being returned
+                    // as if it were the converter for the type.
                     if (jsonConverter is JsonConverterFactory factory
-                        && (jsonConverter = factory.CreateConverter(valueType, options)) is null)
+                        && (jsonConverter = factory.CreateConverter(valueType, options)) is null or JsonConverterFactory)
                     {
                         throw new InvalidOperationException(string.Format("The converter '{0}' cannot return null or a JsonConverterFactory instance.", factory.GetType()));
                     }

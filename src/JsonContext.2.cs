@@ -64,7 +64,7 @@ namespace BBDown.Core
                 DeclaringType = typeof(DashJson),
                 Converter = null,
                 Getter = static obj => ((DashJson)obj).Code,
-                Setter = null,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Deserialization of init-only properties is currently not supported in source generation mode."),
                 IgnoreCondition = null,
                 HasJsonInclude = false,
                 IsExtensionData = false,
@@ -82,7 +82,7 @@ namespace BBDown.Core
                 DeclaringType = typeof(DashJson),
                 Converter = null,
                 Getter = static obj => ((DashJson)obj).Message,
-                Setter = null,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Deserialization of init-only properties is currently not supported in source generation mode."),
                 IgnoreCondition = null,
                 HasJsonInclude = false,
                 IsExtensionData = false,
@@ -100,7 +100,7 @@ namespace BBDown.Core
                 DeclaringType = typeof(DashJson),
                 Converter = null,
                 Getter = static obj => ((DashJson)obj).Ttl,
-                Setter = null,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Deserialization of init-only properties is currently not supported in source generation mode."),
                 IgnoreCondition = null,
                 HasJsonInclude = false,
                 IsExtensionData = false,
@@ -118,7 +118,7 @@ namespace BBDown.Core
                 DeclaringType = typeof(DashJson),
                 Converter = null,
                 Getter = static obj => ((DashJson)obj).Data,
-                Setter = null,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Deserialization of init-only properties is currently not supported in source generation mode."),
                 IgnoreCondition = null,
                 HasJsonInclude = false,
                 IsExtensionData = false,
@@ -158,8 +158,8 @@ namespace BBDown.Core
         }
         /// <summary>
         /// Constructor parameter metadata for DashJson; Position must match the order of the
-        /// constructor's parameters, and Name is matched against JSON keys when deserializing,
-        /// since no property has a setter.
+        /// constructor's parameters, and Name is matched, ignoring case, against the property
+        /// names, since the init-only properties are set only through the constructor.
         /// </summary>
         private static JsonParameterInfoValues[] DashJsonCtorParamInit() => new JsonParameterInfoValues[]
         {

@@ -25,6 +25,8 @@ public class JsonContextTests
     public void WebPlayUrlDocumentIsWrittenAndRead()
     {
         Assert.Equal(DocumentJson, JsonSerializer.Serialize(Document(), JsonContext.Default.DashJson));
+        var skipReadOnly = new JsonContext(new JsonSerializerOptions { IgnoreReadOnlyProperties = true });
+        Assert.Equal(DocumentJson, JsonSerializer.Serialize(Document(), skipReadOnly.DashJson));
 
         var back = JsonSerializer.Deserialize(DocumentJson, JsonContext.Default.DashJson)!;
 
@@ -127,6 +129,13 @@ public class JsonContextTests
             writer.WriteStringValue(value.ToString());
     }
 
+    private sealed class FactoryOfFactories : JsonConverterFactory
+    {
+        public override bool CanConvert(Type type) => type == typeof(PlayViewReq.Types.CodeType);
+
+        public override JsonConverter CreateConverter(Type type, JsonSerializerOptions options) => this;
+    }
+
     private sealed class SameNames : JsonNamingPolicy
     {
         public override string ConvertName(string name) => name;
@@ -142,6 +151,8 @@ public class JsonContextTests
 
         Assert.Contains("\"PreferCodecType\":\"Code265\",", json);
         Assert.Equal(request, JsonSerializer.Deserialize(json, withConverter.PlayViewReq));
+        var withFactory = new JsonContext(new JsonSerializerOptions { Converters = { new FactoryOfFactories() } });
+        Assert.Contains("cannot return null or a JsonConverterFactory", Assert.Throws<InvalidOperationException>(() => withFactory.CodeType).Message);
 
         var sameNames = new JsonContext(new JsonSerializerOptions { PropertyNamingPolicy = new SameNames() });
         Assert.Equal(DocumentJson, JsonSerializer.Serialize(Document(), sameNames.DashJson));
