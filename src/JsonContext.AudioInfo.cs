@@ -353,8 +353,8 @@ namespace BBDown.Core
         }
 
         /// <summary>
-        /// This fast path writes the object directly, without using the property metadata. Keys,
-        /// order and casts here have to be kept in step with AudioInfoWithCodecNamePropInit, or the
+        /// This fast path writes the object directly, without using the property metadata. Keys
+        /// and order here have to be kept in step with AudioInfoWithCodecNamePropInit, or the
         /// two paths would produce different JSON.
         /// </summary>
         private void AudioInfoWithCodecNameSerializeHandler(Utf8JsonWriter writer, global::BBDown.Core.AudioInfoWithCodecName? value)
@@ -367,9 +367,9 @@ namespace BBDown.Core
 
             writer.WriteStartObject();
 
-            // The cast to uint chooses the WriteNumber overload for unsigned values, so the full 0
-            // to 4294967295 range is written with no sign.
-            writer.WriteNumber(PropName_id, (uint)(value.Id));
+            // Id is a uint, so WriteNumber's unsigned overload writes the full 0 to 4294967295
+            // range with no sign.
+            writer.WriteNumber(PropName_id, value.Id);
             // WriteString with a null value writes a JSON null, so base_url and codecs always
             // appear in the output even when they are unset.
             writer.WriteString(PropName_base_url, value.BaseUrl);
@@ -377,7 +377,7 @@ namespace BBDown.Core
             // BackupUrl comes out as "backup_url": null rather than an omitted key.
             writer.WritePropertyName(PropName_backup_url);
             ListStringSerializeHandler(writer, value.BackupUrl);
-            writer.WriteNumber(PropName_bandwidth, (uint)(value.Bandwidth));
+            writer.WriteNumber(PropName_bandwidth, value.Bandwidth);
             writer.WriteString(PropName_codecs, value.Codecs);
 
             writer.WriteEndObject();

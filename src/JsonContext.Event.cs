@@ -63,7 +63,7 @@ namespace BBDown.Core
                         IsExtensionData = false,
                         NumberHandling = default,
                         PropertyName =  "pb::Google.Protobuf.IMessage.Descriptor",
-                        JsonPropertyName =  (string)null 
+                        JsonPropertyName = null
                     };
 
                     // The descriptor entry has no getter or setter, so it is listed for metadata
@@ -85,7 +85,7 @@ namespace BBDown.Core
                         IsExtensionData = false,
                         NumberHandling = default,
                         PropertyName =  "File",
-                        JsonPropertyName =  (string)null 
+                        JsonPropertyName = null
                     };
 
                     JsonPropertyInfo info3 = JsonMetadataServices.CreatePropertyInfo(options, info2);
@@ -107,7 +107,7 @@ namespace BBDown.Core
                         IsExtensionData = false,
                         NumberHandling = default,
                         PropertyName =  "HasFile",
-                        JsonPropertyName =  (string)null 
+                        JsonPropertyName = null
                     };
 
                     JsonPropertyInfo info5 = JsonMetadataServices.CreatePropertyInfo(options, info4);
@@ -130,7 +130,7 @@ namespace BBDown.Core
                         IsExtensionData = false,
                         NumberHandling = default,
                         PropertyName =  "_unknownFields",
-                        JsonPropertyName =  (string)null 
+                        JsonPropertyName = null
                     };
 
                     JsonPropertyInfo info7 = JsonMetadataServices.CreatePropertyInfo(options, info6);
@@ -150,7 +150,7 @@ namespace BBDown.Core
                         IsExtensionData = false,
                         NumberHandling = default,
                         PropertyName =  "file_",
-                        JsonPropertyName =  (string)null 
+                        JsonPropertyName = null
                     };
 
                     JsonPropertyInfo info9 = JsonMetadataServices.CreatePropertyInfo(options, info8);
@@ -232,7 +232,7 @@ namespace BBDown.Core
                         IsExtensionData = false,
                         NumberHandling = default,
                         PropertyName =  "pb::Google.Protobuf.IMessage.Descriptor",
-                        JsonPropertyName =  (string)null 
+                        JsonPropertyName = null
                     };
 
                     JsonPropertyInfo info1 = JsonMetadataServices.CreatePropertyInfo(options, info0);
@@ -252,7 +252,7 @@ namespace BBDown.Core
                         IsExtensionData = false,
                         NumberHandling = default,
                         PropertyName =  "Shake",
-                        JsonPropertyName =  (string)null 
+                        JsonPropertyName = null
                     };
 
                     JsonPropertyInfo info3 = JsonMetadataServices.CreatePropertyInfo(options, info2);
@@ -272,7 +272,7 @@ namespace BBDown.Core
                         IsExtensionData = false,
                         NumberHandling = default,
                         PropertyName =  "_unknownFields",
-                        JsonPropertyName =  (string)null 
+                        JsonPropertyName = null
                     };
 
                     JsonPropertyInfo info5 = JsonMetadataServices.CreatePropertyInfo(options, info4);
@@ -292,7 +292,7 @@ namespace BBDown.Core
                         IsExtensionData = false,
                         NumberHandling = default,
                         PropertyName =  "shake_",
-                        JsonPropertyName =  (string)null 
+                        JsonPropertyName = null
                     };
 
                     JsonPropertyInfo info7 = JsonMetadataServices.CreatePropertyInfo(options, info6);

@@ -263,7 +263,7 @@ namespace BBDown.Core
             JsonConverter runtimeConverter;
             // A converter registered in the options wins over the generated metadata; checking
             // Count first skips the scan in the common case of no custom converters.
-            if (options.Converters.Count > 0 && (runtimeConverter = GetRuntimeProvidedCustomConverter(options, typeof(global::System.Collections.Generic.Dictionary<global::System.String, global::System.String>))!) != null)
+            if (options.Converters.Count > 0 && (runtimeConverter = GetRuntimeProvidedCustomConverter(options, typeof(global::System.Collections.Generic.Dictionary<global::System.String, global::System.String>))) != null)
             {
                 objectInfo = JsonMetadataServices.CreateValueInfo<global::System.Collections.Generic.Dictionary<global::System.String, global::System.String>>(options, runtimeConverter);
             }

@@ -132,7 +132,7 @@ internal partial class JsonContext : JsonSerializerContext
             IsVirtual = true,
             DeclaringType = typeof(MethodDescriptor),
             Converter = null,
-            Getter = static obj => ((DescriptorBase)(MethodDescriptor)obj).Name,
+            Getter = static obj => ((DescriptorBase)obj).Name,
             Setter = null,
             IgnoreCondition = default,
             HasJsonInclude = false,

@@ -1000,7 +1000,6 @@ namespace BBDown.Core
 
         private JsonTypeInfo<global::BBDown.Core.Protobuf.StreamLimit> Create_StreamLimit(JsonSerializerOptions options)
         {
-            JsonTypeInfo<global::BBDown.Core.Protobuf.StreamLimit> jsonTypeInfo = null;
             JsonConverter customConverter;
             // Checking the count first skips the converter lookup in the common case where no
             // converters are registered.
@@ -1009,8 +1008,7 @@ namespace BBDown.Core
             {
                 // A registered converter takes over the whole type, so the object layout below is
                 // never built and that converter decides the JSON shape.
-                jsonTypeInfo = JsonMetadataServices.CreateValueInfo<global::BBDown.Core.Protobuf.StreamLimit>(options, customConverter);
-                return jsonTypeInfo;
+                return JsonMetadataServices.CreateValueInfo<global::BBDown.Core.Protobuf.StreamLimit>(options, customConverter);
             }
             var objectInfo = new JsonObjectInfoValues<global::BBDown.Core.Protobuf.StreamLimit>
             {
@@ -1025,8 +1023,7 @@ namespace BBDown.Core
             };
             // The property list is built lazily through PropertyMetadataInitializer, so
             // StreamLimitPropInit runs only when the serializer needs property metadata.
-            jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<global::BBDown.Core.Protobuf.StreamLimit>(options, objectInfo);
-            return jsonTypeInfo;
+            return JsonMetadataServices.CreateObjectInfo<global::BBDown.Core.Protobuf.StreamLimit>(options, objectInfo);
         }
 
         /// <summary>
@@ -1283,14 +1280,12 @@ namespace BBDown.Core
 
         private JsonTypeInfo<global::BBDown.Core.Protobuf.StreamInfo> Create_StreamInfo(JsonSerializerOptions options)
         {
-            JsonTypeInfo<global::BBDown.Core.Protobuf.StreamInfo> jsonTypeInfo = null;
             JsonConverter customConverter;
             // Same rule as for StreamLimit: a registered converter replaces the generated layout.
             if (options.Converters.Count > 0 &&
                 (customConverter = GetRuntimeProvidedCustomConverter(options, typeof(global::BBDown.Core.Protobuf.StreamInfo))) != null)
             {
-                jsonTypeInfo = JsonMetadataServices.CreateValueInfo<global::BBDown.Core.Protobuf.StreamInfo>(options, customConverter);
-                return jsonTypeInfo;
+                return JsonMetadataServices.CreateValueInfo<global::BBDown.Core.Protobuf.StreamInfo>(options, customConverter);
             }
             var objectInfo = new JsonObjectInfoValues<global::BBDown.Core.Protobuf.StreamInfo>
             {
@@ -1304,8 +1299,7 @@ namespace BBDown.Core
             };
             // The property metadata comes from StreamInfoPropInit and is built only when it is
             // first needed.
-            jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<global::BBDown.Core.Protobuf.StreamInfo>(options, objectInfo);
-            return jsonTypeInfo;
+            return JsonMetadataServices.CreateObjectInfo<global::BBDown.Core.Protobuf.StreamInfo>(options, objectInfo);
         }
     }
 }

@@ -738,9 +738,9 @@ internal partial class JsonContext : JsonSerializerContext, IJsonTypeInfoResolve
             // null.
             for (int i = 0; i < value.Count; i++)
             {
-                // The null-forgiving cast assumes RepeatedField holds no null elements.
-                // WriteStringValue would emit JSON null for one if it did.
-                writer.WriteStringValue((string)value[i]!);
+                // RepeatedField holds no null elements; WriteStringValue would emit JSON null for
+                // one if it did.
+                writer.WriteStringValue(value[i]);
             }
 
             writer.WriteEndArray();
